@@ -24,6 +24,7 @@ namespace LoginScreen
         private TextBox mkteam2, mkclone4, mkclone5, mkclone6;    // Group 2 passwords
         private TextBox mkteam3, mkclone7, mkclone8, mkclone9;    // Group 3 passwords
         private Button btnSave, btnCancel, btnClearAll;
+        private Button btnCopyPassword1, btnCopyPassword2, btnCopyPassword3;
         /// <summary>
         /// Twelve entries where index equals AccountNumber minus one; loading, saving and the 0–3 /
         /// 4–11 split all index by position.
@@ -88,7 +89,7 @@ namespace LoginScreen
         /// </summary>
         private void LoadAccountData()
         {
-            string sTaiKhoanFile = "Taikhoan.txt";
+            string sTaiKhoanFile = "taikhoan.txt";
             if (!File.Exists(sTaiKhoanFile))
             {
                 MessageBox.Show("Không tìm thấy file tài khoản!", "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -169,8 +170,8 @@ namespace LoginScreen
             
             // Creates the folder if it is missing and does nothing if it exists, so WriteAllLines
             // has a target; the path is relative to the working directory.
-            Directory.CreateDirectory("Resources\\666silver\\taikhoan");
-            File.WriteAllLines("Resources\\666silver\\taikhoan\\taikhoan.txt", silverLines);
+            Directory.CreateDirectory("Resources/666silver/taikhoan");
+            File.WriteAllLines("Resources/666silver/taikhoan/taikhoan.txt", silverLines);
         }
 
         private void SaveToCloneFile()
@@ -183,8 +184,8 @@ namespace LoginScreen
                 cloneLines.Add($"[{accounts[i].Username.Text}]");
             }
             
-            Directory.CreateDirectory("Resources\\clone\\taikhoan");
-            File.WriteAllLines("Resources\\clone\\taikhoan\\taikhoan.txt", cloneLines);
+            Directory.CreateDirectory("Resources/clone/taikhoan");
+            File.WriteAllLines("Resources/clone/taikhoan/taikhoan.txt", cloneLines);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -281,6 +282,7 @@ namespace LoginScreen
             mkteam3 = new TextBox(); mkclone7 = new TextBox(); mkclone8 = new TextBox(); mkclone9 = new TextBox();
 
             btnSave = new Button(); btnCancel = new Button(); btnClearAll = new Button();
+            btnCopyPassword1 = new Button(); btnCopyPassword2 = new Button(); btnCopyPassword3 = new Button();
 
             tabControl1.SuspendLayout();
             tabPage1.SuspendLayout();
@@ -409,6 +411,7 @@ namespace LoginScreen
             tableLayoutPanel1.Controls.Add(new Label { Text = "Account 4" }, 0, 4);
             tableLayoutPanel1.Controls.Add(clone3, 1, 4);
             tableLayoutPanel1.Controls.Add(mkclone3, 2, 4);
+            tableLayoutPanel1.Controls.Add(btnCopyPassword1, 2, 5);
 
             tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             tableLayoutPanel1.Location = new System.Drawing.Point(3, 19);
@@ -447,6 +450,7 @@ namespace LoginScreen
             tableLayoutPanel2.Controls.Add(new Label { Text = "Account 8" }, 0, 4);
             tableLayoutPanel2.Controls.Add(clone6, 1, 4);
             tableLayoutPanel2.Controls.Add(mkclone6, 2, 4);
+            tableLayoutPanel2.Controls.Add(btnCopyPassword2, 2, 5);
 
             tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             tableLayoutPanel2.Location = new System.Drawing.Point(3, 19);
@@ -485,6 +489,7 @@ namespace LoginScreen
             tableLayoutPanel3.Controls.Add(new Label { Text = "Account 12" }, 0, 4);
             tableLayoutPanel3.Controls.Add(clone9, 1, 4);
             tableLayoutPanel3.Controls.Add(mkclone9, 2, 4);
+            tableLayoutPanel3.Controls.Add(btnCopyPassword3, 2, 5);
 
             tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             tableLayoutPanel3.Location = new System.Drawing.Point(3, 19);
@@ -713,6 +718,42 @@ namespace LoginScreen
             btnClearAll.Text = "Xóa hết";
             btnClearAll.UseVisualStyleBackColor = false;
             btnClearAll.Click += new EventHandler(this.btnClearAll_Click);
+
+            btnCopyPassword1.BackColor = System.Drawing.Color.FromArgb(33, 150, 243);
+            btnCopyPassword1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            btnCopyPassword1.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            btnCopyPassword1.ForeColor = System.Drawing.Color.White;
+            btnCopyPassword1.Name = "btnCopyPassword1";
+            btnCopyPassword1.Size = new System.Drawing.Size(150, 30);
+            btnCopyPassword1.TabIndex = 9;
+            btnCopyPassword1.Tag = "1";
+            btnCopyPassword1.Text = "Sao chép mật khẩu";
+            btnCopyPassword1.UseVisualStyleBackColor = false;
+            btnCopyPassword1.Click += new EventHandler(this.btnCopyPassword_Click);
+
+            btnCopyPassword2.BackColor = System.Drawing.Color.FromArgb(33, 150, 243);
+            btnCopyPassword2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            btnCopyPassword2.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            btnCopyPassword2.ForeColor = System.Drawing.Color.White;
+            btnCopyPassword2.Name = "btnCopyPassword2";
+            btnCopyPassword2.Size = new System.Drawing.Size(150, 30);
+            btnCopyPassword2.TabIndex = 9;
+            btnCopyPassword2.Tag = "2";
+            btnCopyPassword2.Text = "Sao chép mật khẩu";
+            btnCopyPassword2.UseVisualStyleBackColor = false;
+            btnCopyPassword2.Click += new EventHandler(this.btnCopyPassword_Click);
+
+            btnCopyPassword3.BackColor = System.Drawing.Color.FromArgb(33, 150, 243);
+            btnCopyPassword3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            btnCopyPassword3.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            btnCopyPassword3.ForeColor = System.Drawing.Color.White;
+            btnCopyPassword3.Name = "btnCopyPassword3";
+            btnCopyPassword3.Size = new System.Drawing.Size(150, 30);
+            btnCopyPassword3.TabIndex = 9;
+            btnCopyPassword3.Tag = "3";
+            btnCopyPassword3.Text = "Sao chép mật khẩu";
+            btnCopyPassword3.UseVisualStyleBackColor = false;
+            btnCopyPassword3.Click += new EventHandler(this.btnCopyPassword_Click);
 
             tabControl1.ResumeLayout(false);
             tabPage1.ResumeLayout(false);

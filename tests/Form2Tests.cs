@@ -13,11 +13,6 @@ namespace LoginScreen.Tests
             "team3", "clone7", "clone8", "clone9"
         };
 
-        private static Control Find(Form form, string name)
-        {
-            return form.Controls.Find(name, true).Single();
-        }
-
         private static Form2 OpenWith(params string[] lines)
         {
             File.WriteAllLines("taikhoan.txt", lines);

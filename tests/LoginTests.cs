@@ -21,7 +21,7 @@ namespace LoginScreen.Tests
         private static ListBox Open(Login login)
         {
             login.Show();
-            return (ListBox)login.Controls.Find("lstServers", true).Single();
+            return (ListBox)Find(login, "lstServers");
         }
 
         [Fact]
@@ -56,7 +56,7 @@ namespace LoginScreen.Tests
             using (var login = new Login())
             {
                 Open(login);
-                var button = (Button)login.Controls.Find("btnAccounts", true).Single();
+                var button = (Button)Find(login, "btnAccounts");
                 var opened = Answer(button.PerformClick, DialogResult.Cancel);
                 Assert.Equal(new[] { "Account Manager" }, opened);
             }

@@ -29,6 +29,11 @@ namespace LoginScreen.Tests
             Directory.Delete(folder, true);
         }
 
+        protected static Control Find(Form form, string name)
+        {
+            return form.Controls.Find(name, true).Single();
+        }
+
         /// <summary>
         /// Runs act, giving every modal form that it opens, such as a message box, that answer, and
         /// returns their captions.

@@ -83,7 +83,8 @@ namespace LoginScreen
 
         /// <summary>
         /// Reads lines as "number username password"; the leading number is ignored and line
-        /// position decides the account. For example, a third line "3 bob pw9" fills clone2 and
+        /// position decides the account. The password is the rest of the line, spaces included.
+        /// For example, a third line "3 bob pw9" fills clone2 and
         /// mkclone2. Lines with fewer than three tokens leave that row as it was, lines past twelve
         /// are ignored, and a missing file only shows a message, leaving every box empty.
         /// </summary>
@@ -101,7 +102,7 @@ namespace LoginScreen
                 string[] sLines = File.ReadAllLines(sTaiKhoanFile);
                 for (int i = 0; i < Math.Min(sLines.Length, accounts.Count); i++)
                 {
-                    string[] sParts = sLines[i].Split(' ');
+                    string[] sParts = sLines[i].Split(new[] { ' ' }, 3);
                     if (sParts.Length >= 3)
                     {
                         accounts[i].Username.Text = sParts[1];

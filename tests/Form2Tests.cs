@@ -51,7 +51,7 @@ namespace LoginScreen.Tests
                 Find(form, "team1").Text = "alice";
                 Find(form, "mkteam1").Text = "pw1";
                 Find(form, "team2").Text = "carol";
-                Find(form, "mkteam2").Text = "pw5";
+                Find(form, "mkteam2").Text = "p w5";
                 var captions = Answer(((Button)Find(form, "btnSave")).PerformClick);
                 Assert.Equal(new[] { "Thông báo" }, captions);
             }
@@ -59,7 +59,7 @@ namespace LoginScreen.Tests
             var main = File.ReadAllLines("taikhoan.txt");
             Assert.Equal(12, main.Length);
             Assert.Equal("1 alice pw1", main[0]);
-            Assert.Equal("5 carol pw5", main[4]);
+            Assert.Equal("5 carol p w5", main[4]);
             Assert.Equal("12  ", main[11]);
             Assert.Equal(new[] { "[alice]", "[]", "[]", "[]" },
                 File.ReadAllLines("Resources/666silver/taikhoan/taikhoan.txt"));
@@ -69,7 +69,7 @@ namespace LoginScreen.Tests
             using (var form = Open())
             {
                 Assert.Equal("alice", Find(form, "team1").Text);
-                Assert.Equal("pw5", Find(form, "mkteam2").Text);
+                Assert.Equal("p w5", Find(form, "mkteam2").Text);
             }
         }
 

@@ -10,12 +10,11 @@ namespace LoginScreen.Tests
         private const string TwoServers =
             "<Config><Info ServerName=\"S1\" Thongbao=\"Mở\" /><Info ServerName=\"S2\" Thongbao=\"Bảo trì\" /></Config>";
 
-        private string WriteConfig(string xml)
+        private void WriteConfig(string xml)
         {
             string path = Path.Combine(folder, "linkconfig.xml");
             File.WriteAllText(path, xml);
             Linkgame.linkconfig = path;
-            return path;
         }
 
         private static ListBox Open(Login login)
